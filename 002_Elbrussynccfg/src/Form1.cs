@@ -1,5 +1,6 @@
 #pragma warning disable
 using System;
+using CCDC_Elbrus;
 
 namespace Elbrus_sync_cfg
 {
@@ -99,6 +100,7 @@ namespace Elbrus_sync_cfg
 			// 2. If nothing is selected the index is -1 and 0 is written.
 			MyIni.WriteValue("Camera", "BN", Convert.ToString(checked(Binning.SelectedIndex + 1)));
 			MyIni.WriteValue("Camera", "Modo", Convert.ToString(1));
+			MyIni.WriteValue("Camera", "Filtro", Filtro.Text);
 			//si se calibran flat y dark...
 			if (Calibrar.Checked) {
 				MyIni.WriteValue("Camera", "Calibrar", Convert.ToString(true));
