@@ -129,7 +129,7 @@ namespace CCDC_Elbrus {
                 Interaction.MsgBox("Error en conexión a cámara", MsgBoxStyle.OkOnly, null);
                 ProjectData.EndApp();
             }
-            MaxIm.Application application = (MaxIm.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("3BEEE75E-CEE3-11D3-8D21-006067661CE9")));
+            MaxIm.Application application = (MaxIm.Application)Interaction.CreateObject("MaxIm.Application", "");
             // The match is case-sensitive. Any value other than "Principal" drives the guider chip
             // and its binning instead of the main camera.
             if (Operators.ConditionalCompareObjectEqual(cameraType, "Principal", false)) {
