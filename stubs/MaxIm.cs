@@ -20,8 +20,13 @@ namespace MaxIm {
         public short BinX { get; set; } = 1;
         public short BinY { get; set; } = 1;
         public short GuiderBinning { get; set; } = 1;
+        // An exposure ends within the call: the image is ready and the guider stopped when it returns.
         public bool ImageReady { get; private set; }
-        public bool GuiderRunning { get; private set; }
+        public bool GuiderRunning {
+            get {
+                return false;
+            }
+        }
 
         public bool LinkEnabled {
             get {
@@ -34,15 +39,12 @@ namespace MaxIm {
         }
 
         public void Expose(double Duration, short Light, short Filter) {
-            ImageReady = false;
             LastImage = new Document(Duration, Filter, "Main", BinX, BinY);
             ImageReady = true;
         }
 
         public void GuiderExpose(double Duration) {
-            GuiderRunning = true;
             LastImage = new Document(Duration, -1, "Guider", GuiderBinning, GuiderBinning);
-            GuiderRunning = false;
         }
 
         public void Calibrate() {
