@@ -39,10 +39,13 @@ namespace Tests
 				Assert.Equal("0", ini.ReadValue("SyncMode", "TimeDome"));
 				Assert.Equal(programs.Folder + "\\IMAGE_TO_SOLVE.FIT", ini.ReadValue("SyncMode", "SyncImg"));
 				Assert.Equal("StandIn.Telescope", ini.ReadValue("Telescope", "Telescopio"));
-				Assert.Contains("\"" + programs.Folder + "\\CCDC_Elbrus.exe\"", File.ReadAllText(Path.Combine(programs.Folder, "Elbrus_sync.vbs")));
+				// Quoted within the string, so that the shell runs it from a folder with a space.
+				Assert.Contains("\"\"\"" + programs.Folder + "\\CCDC_Elbrus.exe\"\"\"", File.ReadAllText(Path.Combine(programs.Folder, "Elbrus_sync.vbs")));
 				string sideOfPier = File.ReadAllText(Path.Combine(programs.Folder, "SideOfPier.vbs"));
 				Assert.Contains("\"" + programs.Folder + "\\SideOfPier.txt\"", sideOfPier);
 				Assert.Contains("CreateObject(\"StandIn.Telescope\")", sideOfPier);
+				// The side is written whether or not the mount can set it.
+				Assert.EndsWith("End If\nSide = Telescopio.SideOfPier\nTextFile.Write(Side)\n", sideOfPier);
 			}
 		}
 

@@ -10,10 +10,10 @@ using Xunit;
 
 namespace Tests
 {
-	// Both programs with their stand-ins, installed in a folder of their own.
+	// Both programs with their stand-ins, installed in a folder of their own whose name has a space.
 	class Programs : IDisposable
 	{
-		public readonly string Folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+		public readonly string Folder = Path.Combine(Path.GetTempPath(), "Elbrus " + Guid.NewGuid().ToString("N"));
 		readonly List<Process> started = new List<Process>();
 
 		public Programs()

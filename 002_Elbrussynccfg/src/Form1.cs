@@ -136,7 +136,7 @@ namespace Elbrus_sync_cfg
 			SWLanza.WriteLine("' ");
 			SWLanza.WriteLine("' By J. Ortega");
 			SWLanza.WriteLine("' --------------------------");
-			SWLanza.WriteLine("Const CCDC_Elbrus = \"" + Path + "\\" + "CCDC_Elbrus.exe\"");
+			SWLanza.WriteLine("Const CCDC_Elbrus = \"\"\"" + Path + "\\" + "CCDC_Elbrus.exe\"\"\"");
 			SWLanza.WriteLine("Dim WshShell, Return");
 			SWLanza.WriteLine("Set WshShell = WScript.CreateObject(\"WScript.Shell\")");
 			SWLanza.WriteLine("Return = WshShell.Run(CCDC_Elbrus, 0, True)");
@@ -164,10 +164,8 @@ namespace Elbrus_sync_cfg
 			SWLanza2.WriteLine("   WScript.echo \"Error en conexión al telescopio\"");
 			SWLanza2.WriteLine("   WScript.Quit");
 			SWLanza2.WriteLine("End If");
-			SWLanza2.WriteLine("If Telescopio.CanSetPierSide Then");
-			SWLanza2.WriteLine("   Side = Telescopio.SideOfPier");
-			SWLanza2.WriteLine("   TextFile.Write(Side)");
-			SWLanza2.WriteLine("End If");
+			SWLanza2.WriteLine("Side = Telescopio.SideOfPier");
+			SWLanza2.WriteLine("TextFile.Write(Side)");
 			SWLanza2.Close();
 			// The process ends right after the two scripts are closed, so Configurar is a one-shot
 			// save; the form is never shown again with the new values.
