@@ -1,5 +1,5 @@
 // Stand-in for the Windows Script runtime's Scripting.FileSystemObject, which these machines
-// lack: it opens a text file (creating it when asked) and reads it line by line.
+// lack: it opens a text file (creating it when asked), reads it line by line and closes it.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -22,11 +22,22 @@ namespace Scripting {
             _Reader = Reader;
         }
 
-        // At the end of the file the line is "", as the Windows object gives it.
+        public bool AtEndOfStream {
+            get {
+                return _Reader.EndOfStream;
+            }
+        }
+
+        // At the end of the file the line is "".
         public string ReadLine() {
             string line = _Reader.ReadLine() ?? "";
             Console.WriteLine("files: read \"" + line + "\"");
             return line;
+        }
+
+        public void Close() {
+            Console.WriteLine("files: close");
+            _Reader.Close();
         }
     }
 }

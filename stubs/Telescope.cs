@@ -15,7 +15,6 @@ namespace StandIn {
         public double RightAscension { get; private set; } = Setting("MOUNT_RA");
         public double Declination { get; private set; } = Setting("MOUNT_DEC");
         public int SideOfPier { get; } = (int)Setting("MOUNT_PIERSIDE");
-        public bool CanSetPierSide { get; } = true;
 
         public bool Connected {
             get {

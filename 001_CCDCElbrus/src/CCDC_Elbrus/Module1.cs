@@ -102,9 +102,8 @@ namespace CCDC_Elbrus {
             if (Conversions.ToBoolean(onlyFlip)) {
                 object fileSystem = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Scripting.FileSystemObject", ""));
                 string methodName = "OpenTextFile";
-                // The arguments are the file path, read mode (1) and create-if-missing. With an
-                // empty file, ReadLine has nothing to return and the integer conversion below
-                // fails.
+                // The arguments are the file path, read mode (1) and create-if-missing. An empty
+                // file gives no saved side, read as "".
                 object[] openArgs = new object[] { sidePierFile, 1, true };
                 object[] openArgsCopy = openArgs;
                 bool[] openCopyBack = new bool[] { true, false, false };
@@ -115,11 +114,12 @@ namespace CCDC_Elbrus {
                 if (openCopyBackFlags[0]) {
                     sidePierFile = RuntimeHelpers.GetObjectValue(openArgsCopy[0]);
                 }
-                object savedPierSide = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(textStream), null, "ReadLine", new object[0], null, null, null));
+                object savedPierSide = Conversions.ToBoolean(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(textStream), null, "AtEndOfStream", new object[0], null, null, null)) ? "" : RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(textStream), null, "ReadLine", new object[0], null, null, null));
+                NewLateBinding.LateCall(textStream, null, "Close", new object[0], null, null, null, true);
                 pierSideChanged = false;
-                // This counts as a flip only if the mount reports CanSetPierSide and its current
-                // SideOfPier differs from the saved integer.
-                if (Conversions.ToBoolean(NewLateBinding.LateGet(telescope, null, "CanSetPierSide", new object[0], null, null, null)) && Operators.ConditionalCompareObjectNotEqual(Conversions.ToInteger(savedPierSide), NewLateBinding.LateGet(telescope, null, "SideOfPier", new object[0], null, null, null), false)) {
+                // This counts as a flip only if a side was saved and the mount's current SideOfPier
+                // differs from that integer.
+                if (Operators.ConditionalCompareObjectNotEqual(savedPierSide, "", false) && Operators.ConditionalCompareObjectNotEqual(Conversions.ToInteger(savedPierSide), NewLateBinding.LateGet(telescope, null, "SideOfPier", new object[0], null, null, null), false)) {
                     pierSideChanged = true;
                 }
             }
