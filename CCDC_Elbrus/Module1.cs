@@ -36,13 +36,11 @@ namespace CCDC_Elbrus {
             // Values longer than 254 characters come back cut short. A missing key or section
             // returns the empty default instead of failing.
             StringBuilder stringBuilder = new StringBuilder(255);
-            string str = "";
-            StringBuilder stringBuilder1 = stringBuilder;
-            int num = 255;
+            string defaultValue = "";
             string path = Path;
             // The file name goes in by reference as a VB string, so it is read back into Path
             // afterwards to keep the property in step with what the call left in it.
-            int privateProfileString = IniFile.GetPrivateProfileString(ref section, ref key, ref str, stringBuilder1, num, ref path);
+            IniFile.GetPrivateProfileString(ref section, ref key, ref defaultValue, stringBuilder, stringBuilder.Capacity, ref path);
             Path = path;
             return stringBuilder.ToString();
         }
@@ -61,30 +59,26 @@ namespace CCDC_Elbrus {
         [STAThread]
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         public static void Main() {
-            object iniPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\Elbrus_sync.ini";
-            IniFile ini = new IniFile(Conversions.ToString(iniPath));
+            string iniPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\Elbrus_sync.ini";
+            IniFile ini = new IniFile(iniPath);
             object syncImage = ini.ReadValue("SyncMode", "SyncImg");
             object sidePierFile = ini.ReadValue("SyncMode", "SidePier");
             // The comparison is case-sensitive, so only the exact text "True" enables the option.
             // "true", "1" or a missing key all count as off.
-            bool onlyFlipSet = Operators.CompareString(ini.ReadValue("SyncMode", "OnlyFlip"), "True", false) == 0;
-            object onlyFlip = onlyFlipSet;
-            bool waitDomeSet = Operators.CompareString(ini.ReadValue("SyncMode", "WaitDome"), "True", false) == 0;
-            object waitDome = waitDomeSet;
+            object onlyFlip = Operators.CompareString(ini.ReadValue("SyncMode", "OnlyFlip"), "True", false) == 0;
+            object waitDome = Operators.CompareString(ini.ReadValue("SyncMode", "WaitDome"), "True", false) == 0;
             object domeTime = ini.ReadValue("SyncMode", "TimeDome");
-            bool doubleSyncSet = Operators.CompareString(ini.ReadValue("SyncMode", "Sync2"), "True", false) == 0;
-            object doubleSync = doubleSyncSet;
+            object doubleSync = Operators.CompareString(ini.ReadValue("SyncMode", "Sync2"), "True", false) == 0;
             object cameraType = ini.ReadValue("Camera", "Camara");
             object exposureTime = ini.ReadValue("Camera", "Tiempo");
-            bool calibrateSet = Operators.CompareString(ini.ReadValue("Camera", "Calibrar"), "True", false) == 0;
-            object calibrate = calibrateSet;
+            object calibrate = Operators.CompareString(ini.ReadValue("Camera", "Calibrar"), "True", false) == 0;
             object binning = ini.ReadValue("Camera", "BN");
             object filter = ini.ReadValue("Camera", "Filtro");
             object windowType = ini.ReadValue("Elbrus", "TipoVentana");
             object skyZone = ini.ReadValue("Elbrus", "ZonaBusca");
             // The mount's ProgID comes from the INI file. If it is empty or not registered,
             // CreateObject throws before any connection is tried.
-            object telescope = RuntimeHelpers.GetObjectValue(Interaction.CreateObject(Conversions.ToString(ini.ReadValue("Telescope", "Telescopio")), ""));
+            object telescope = RuntimeHelpers.GetObjectValue(Interaction.CreateObject(ini.ReadValue("Telescope", "Telescopio"), ""));
             NewLateBinding.LateSet(telescope, null, "Connected", new object[] { true }, null, null);
             if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(telescope, null, "Connected", new object[0], null, null, null)))) {
                 Interaction.MsgBox("Error en conexión al telescopio", MsgBoxStyle.OkOnly, null);
@@ -101,18 +95,15 @@ namespace CCDC_Elbrus {
             // pierSideChanged stays false and the flag is never consulted.
             if (Conversions.ToBoolean(onlyFlip)) {
                 object fileSystem = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Scripting.FileSystemObject", ""));
-                string methodName = "OpenTextFile";
                 // The arguments are the file path, read mode (1) and create-if-missing. An empty
                 // file gives no saved side, read as "".
                 object[] openArgs = new object[] { sidePierFile, 1, true };
-                object[] openArgsCopy = openArgs;
                 bool[] openCopyBack = new bool[] { true, false, false };
-                bool[] openCopyBackFlags = openCopyBack;
                 // The first argument is passed by reference, so any value the call writes back is
                 // copied into sidePierFile.
-                object textStream = NewLateBinding.LateGet(fileSystem, null, methodName, openArgs, null, null, openCopyBack);
-                if (openCopyBackFlags[0]) {
-                    sidePierFile = RuntimeHelpers.GetObjectValue(openArgsCopy[0]);
+                object textStream = NewLateBinding.LateGet(fileSystem, null, "OpenTextFile", openArgs, null, null, openCopyBack);
+                if (openCopyBack[0]) {
+                    sidePierFile = RuntimeHelpers.GetObjectValue(openArgs[0]);
                 }
                 object savedPierSide = Conversions.ToBoolean(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(textStream), null, "AtEndOfStream", new object[0], null, null, null)) ? "" : RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(textStream), null, "ReadLine", new object[0], null, null, null));
                 NewLateBinding.LateCall(textStream, null, "Close", new object[0], null, null, null, true);
@@ -191,19 +182,16 @@ namespace CCDC_Elbrus {
                     NewLateBinding.LateCall(solver, null, "Analyze", new object[0], null, null, null, true);
                     // When solving fails, no slew happens, but the pass is still counted.
                     if (Conversions.ToBoolean(NewLateBinding.LateGet(solver, null, "Solved", new object[0], null, null, null))) {
-                        object mount = telescope;
                         object[] slewArgs = new object[] { rightAscension, declination };
-                        object[] slewArgsCopy = slewArgs;
                         bool[] slewCopyBack = new bool[] { true, true };
-                        bool[] slewCopyBackFlags = slewCopyBack;
                         // Both coordinates are passed by reference and copied back, so the next
                         // pass reuses whatever values the call leaves in them.
-                        NewLateBinding.LateCall(mount, null, "SlewToCoordinates", slewArgs, null, null, slewCopyBack, true);
-                        if (slewCopyBackFlags[0]) {
-                            rightAscension = RuntimeHelpers.GetObjectValue(slewArgsCopy[0]);
+                        NewLateBinding.LateCall(telescope, null, "SlewToCoordinates", slewArgs, null, null, slewCopyBack, true);
+                        if (slewCopyBack[0]) {
+                            rightAscension = RuntimeHelpers.GetObjectValue(slewArgs[0]);
                         }
-                        if (slewCopyBackFlags[1]) {
-                            declination = RuntimeHelpers.GetObjectValue(slewArgsCopy[1]);
+                        if (slewCopyBack[1]) {
+                            declination = RuntimeHelpers.GetObjectValue(slewArgs[1]);
                         }
                         if (Conversions.ToBoolean(doubleSync)) {
                             // The 10 s pause lets the mount settle before the second exposure, and
